@@ -233,6 +233,30 @@ namespace SheetDesign
             InsertVerticalTextBox(doc());
         }
 
+        /// <summary>
+        /// Puts an upward text box in the left margin, from the top margin to the bottom margin,
+        /// leaving 0.5 cm between it and the text.
+        /// </summary>
+        public void InsertVerticalTextBox(Document doc) //插入垂直密封线文本框
+        {
+            PageSetup page = doc.PageSetup;
+            float width = page.LeftMargin - doc.Application.CentimetersToPoints(0.5f);
+            float height = page.PageHeight - page.TopMargin - page.BottomMargin;
+            Shape textBox = doc.Shapes.AddTextbox(MsoTextOrientation.msoTextOrientationUpward, 0, page.TopMargin, width, height);
+            textBox.RelativeHorizontalPosition = WdRelativeHorizontalPosition.wdRelativeHorizontalPositionPage;
+            textBox.RelativeVerticalPosition = WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
+            textBox.Left = 0;
+            textBox.Top = page.TopMargin;
+            textBox.Line.Visible = MsoTriState.msoFalse;
+
+            Range range = textBox.TextFrame.TextRange;
+            range.Text = "学校__________ 班级__________ 姓名__________ 考号__________\n"
+                + "……………………密……………………封……………………线……………………内……………………不……………………要……………………答……………………题……………………";
+            range.Font.Name = Tools.defaultFontName;
+            range.Font.Size = 10.5f;
+            range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
+        }
+
         private void buttonTestFun_Click(object sender, RibbonControlEventArgs e) // 测试按钮点击事件
         {
         }

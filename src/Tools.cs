@@ -59,6 +59,18 @@ namespace SheetDesign
             }
         }
 
+        //在文档末尾添加答题区域：宽度98%、外框单线的表格
+        public static Table addBoxTable(Document doc, int rows, int columns)
+        {
+            Paragraph para = doc.Content.Paragraphs.Add();
+            para.Range.Text = "\n";
+            Table table = doc.Tables.Add(para.Range, rows, columns);
+            table.PreferredWidthType = WdPreferredWidthType.wdPreferredWidthPercent;
+            table.PreferredWidth = 98;
+            table.Borders.OutsideLineStyle = WdLineStyle.wdLineStyleSingle;
+            return table;
+        }
+
 
     }
 }
