@@ -36,16 +36,18 @@ namespace Microsoft.Office.Interop.Word
             if (borders != "") sb.AppendLine(indent + "paragraph " + borders);
             var line = new StringBuilder();
             Ch run = null;
+            bool table = false;   // a table's own paragraph shows as the table
             foreach (Ch c in story.Chars)
             {
                 if (c.C == '\r')
                 {
-                    sb.AppendLine(indent + "¶" + line + Para(c.Para));
-                    line.Clear(); run = null;
+                    if (!table) sb.AppendLine(indent + "¶" + line + Para(c.Para));
+                    line.Clear(); run = null; table = false;
                 }
                 else if (c.Anchor is Table)
                 {
                     Table(sb, (Table)c.Anchor, indent + "  ");
+                    table = true;
                 }
                 else
                 {
