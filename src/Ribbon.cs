@@ -23,12 +23,14 @@ namespace SheetDesign
         {
             About Frm = new About();
             Frm.ShowDialog();               //显示关于窗口的对话框
+            Frm.Dispose();                  //关闭后释放窗口
         }
 
         private void buttonNewSheet_Click(object sender, RibbonControlEventArgs e) // 新建答题卡按钮点击事件
         {
             NewSheet frm = new NewSheet();
             frm.ShowDialog();               //显示窗口
+            frm.Dispose();                  //关闭后释放窗口
         }
 
         private void btnReset_Click(object sender, RibbonControlEventArgs e) // 重置按钮点击事件
@@ -86,18 +88,21 @@ namespace SheetDesign
         {
             AddObject frm = new AddObject();
             frm.ShowDialog();               //显示添加客观题窗口的对话框
+            frm.Dispose();                  //关闭后释放窗口
         }
 
         private void buttonAddSubject_Click(object sender, RibbonControlEventArgs e) // 添加主观题按钮点击事件
         {
             AddSubject frm = new AddSubject();
             frm.ShowDialog();               //显示添加主观题窗口的对话框
+            frm.Dispose();                  //关闭后释放窗口
         }
 
         private void btnAddComposition_Click(object sender, RibbonControlEventArgs e) // 添加作文按钮点击事件
         {
             AddComposition frm = new AddComposition();
             frm.ShowDialog();               //显示添加作文窗口的对话框
+            frm.Dispose();                  //关闭后释放窗口
         }
 
         /// <summary>
@@ -145,6 +150,7 @@ namespace SheetDesign
         {
             AddOptional frm = new AddOptional();
             frm.ShowDialog();               //显示添加选做题窗口的对话框
+            frm.Dispose();                  //关闭后释放窗口
         }
 
         private void btnFontGrow_Click(object sender, RibbonControlEventArgs e) // 增大行距按钮点击事件
@@ -175,6 +181,7 @@ namespace SheetDesign
         {
             AddCompositionEn frm = new AddCompositionEn();
             frm.ShowDialog();                  //显示添加作文窗口的对话框
+            frm.Dispose();                  //关闭后释放窗口
         }
 
         private void buttonTest_Click(object sender, RibbonControlEventArgs e) //添加页脚按钮点击事件
@@ -265,18 +272,21 @@ namespace SheetDesign
         {
             GetImage frm = new GetImage();
             frm.ShowDialog();               //显示获取图片窗口的对话框
+            frm.Dispose();                  //关闭后释放窗口
         }
 
         private void buttonPrintSymbols_Click(object sender, RibbonControlEventArgs e) // 函数符号按钮点击事件
         {
             PrintSymbols frm = new PrintSymbols();
             frm.ShowDialog();               //显示函数符号窗口的对话框
+            frm.Dispose();                  //关闭后释放窗口
         }
 
         private void buttonAddBlackRect_Click(object sender, RibbonControlEventArgs e) // 添加黑块按钮点击事件
         {
             AddBlackRect frm = new AddBlackRect();
             frm.ShowDialog();               //显示添加黑块窗口的对话框
+            frm.Dispose();                  //关闭后释放窗口
         }
     }
 } 

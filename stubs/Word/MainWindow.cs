@@ -63,6 +63,8 @@ namespace Word
             foreach (var pair in buttons) pair.Key.Enabled = pair.Value.Enabled;
             string text = Dump.Of(app.ActiveDocument);
             dump.Text = text.Replace("\r\n", "\n").Replace("\n", Environment.NewLine);
+            dump.Select(dump.TextLength, 0);
+            dump.ScrollToCaret();
             Console.WriteLine(text);
         }
     }

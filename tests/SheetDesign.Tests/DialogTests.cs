@@ -35,12 +35,15 @@ namespace SheetDesign.Tests
         [Fact]
         public void AboutShowsTheNameAndTheSiteAndCloses()
         {
-            Form about = null;
+            string[] shown = null;
             bool closed = false;
-            Host.Click(Host.Ribbon.btnAboutSheetDesign, f => { about = f; OK(f); closed = !f.Visible; });
-            Assert.Equal("关于软件", about.Text);
-            Assert.Equal("答题卡设计（solvarex）", about.Find<Label>("label1").Text);
-            Assert.Equal("www.qualatro.example", about.Find<Label>("label2").Text);
+            Host.Click(Host.Ribbon.btnAboutSheetDesign, f =>
+            {
+                shown = new[] { f.Text, f.Find<Label>("label1").Text, f.Find<Label>("label2").Text };
+                OK(f);
+                closed = !f.Visible;
+            });
+            Assert.Equal(new[] { "关于软件", "答题卡设计（solvarex）", "www.qualatro.example" }, shown);
             Assert.True(closed);
         }
 
