@@ -23,19 +23,11 @@ namespace SheetDesign
 
         private void AddObject_Load(object sender, EventArgs e)
         {
-            List<string> fontsInstalled = Tools.getFontsInstalled();
-            if (fontsInstalled.Count < 1)
+            // The same dajuan fonts as PrintSymbols offers; without one the dialog cannot go on.
+            if (!Tools.fillFontsInstalled(comboBoxFont))
             {
-                MessageBox.Show("请至少安装一个dajuan_font字体文件。");
                 this.Close();
-                return;
             }
-            comboBoxFont.Items.Clear();
-            foreach (string fontname in fontsInstalled)
-            {
-                comboBoxFont.Items.Add(fontname);
-            }
-            comboBoxFont.SelectedIndex = 0;
         }
 
         private void buttonOK_Click(object sender, EventArgs e)

@@ -2,6 +2,7 @@ using Microsoft.Office.Interop.Word;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Windows.Forms;
 
 namespace SheetDesign
 {
@@ -57,6 +58,24 @@ namespace SheetDesign
                     return graphics.MeasureString(text, font, int.MaxValue, stringFormat);
                 }
             }
+        }
+
+        //把已安装的dajuan_font字体填入下拉框；一个也没有时提示，并返回false
+        public static bool fillFontsInstalled(ComboBox comboBox)
+        {
+            List<string> fontsInstalled = getFontsInstalled();
+            if (fontsInstalled.Count < 1)
+            {
+                MessageBox.Show("请至少安装一个dajuan_font字体文件。");
+                return false;
+            }
+            comboBox.Items.Clear();
+            foreach (string fontname in fontsInstalled)
+            {
+                comboBox.Items.Add(fontname);
+            }
+            comboBox.SelectedIndex = 0;
+            return true;
         }
 
         //在文档末尾添加答题区域：宽度98%、外框单线的表格

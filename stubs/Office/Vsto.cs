@@ -20,7 +20,6 @@ namespace Microsoft.Office.Tools
 {
     public abstract class AddInBase
     {
-        readonly Word.ApplicationFactory factory;
         readonly IServiceProvider serviceProvider;
 
         public event EventHandler Startup;
@@ -28,7 +27,6 @@ namespace Microsoft.Office.Tools
 
         protected AddInBase(Word.ApplicationFactory factory, IServiceProvider serviceProvider, string primaryCookie, string identifier)
         {
-            this.factory = factory;
             this.serviceProvider = serviceProvider;
         }
 
