@@ -62,7 +62,7 @@ namespace Microsoft.Office.Interop.Word
                 sb.AppendLine(indent + "shape " + s.Kind + (s.Kind == "textbox" ? " " + Name(s.TextOrientation, "msoTextOrientation") : "")
                     + " at " + F(s.Left) + ", " + F(s.Top) + " from " + Name(s.RelativeHorizontalPosition, "wdRelativeHorizontalPosition")
                     + "/" + Name(s.RelativeVerticalPosition, "wdRelativeVerticalPosition") + ", " + F(s.Width) + " x " + F(s.Height)
-                    + (s.Fill.Visible == Core.MsoTriState.msoTrue ? ", fill " + s.Fill.ForeColor.RGB.ToString("X6") : ", no fill")
+                    + ", fill " + s.Fill.ForeColor.RGB.ToString("X6")
                     + (s.Line.Visible == Core.MsoTriState.msoTrue ? ", line" : ", no line"));
                 if (s.TextFrame.Story.Length > 1) Story(sb, s.TextFrame.Story, indent + "  ", false);
             }

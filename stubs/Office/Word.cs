@@ -39,13 +39,12 @@ namespace Microsoft.Office.Interop.Word
         public float PointsToCentimeters(float Points) { return Points / 28.3465f; }
     }
 
-    public class Documents : IEnumerable<Document>
+    public class Documents
     {
         readonly Application app;
         readonly List<Document> docs = new List<Document>();
         internal Documents(Application app) { this.app = app; }
         internal Document Active { get { return docs.Last(); } }
-        public int Count { get { return docs.Count; } }
 
         /// <summary>Opens a new blank document, which becomes the active one.</summary>
         public Document Add()
@@ -54,9 +53,6 @@ namespace Microsoft.Office.Interop.Word
             docs.Add(doc);
             return doc;
         }
-
-        public IEnumerator<Document> GetEnumerator() { return docs.GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
     public class Document
@@ -363,7 +359,6 @@ namespace Microsoft.Office.Interop.Word
         readonly Range range;
         internal Paragraphs(Range range) { this.range = range; }
         List<Ch> Marks { get { return range.Story.Marks(range.Start, range.End); } }
-        public int Count { get { return Marks.Count; } }
         public Paragraph First { get { return new Paragraph(range.Story, Marks.First()); } }
         public Paragraph Last { get { return new Paragraph(range.Story, Marks.Last()); } }
         public WdParagraphAlignment Alignment { get { return Format.Alignment; } set { Format.Alignment = value; } }
@@ -397,7 +392,6 @@ namespace Microsoft.Office.Interop.Word
     {
         readonly Story story;
         internal Fields(Story story) { this.story = story; }
-        public int Count { get { return story.Anchors<Field>().Count(); } }
 
         /// <summary>Puts a field in place of the range; the range then covers the field.</summary>
         public Field Add(Range Range, object Type = null, object Text = null, object PreserveFormatting = null)
@@ -408,7 +402,7 @@ namespace Microsoft.Office.Interop.Word
         }
     }
 
-    public class Tables : IEnumerable<Table>
+    public class Tables
     {
         readonly Story story;
         internal Tables(Story story) { this.story = story; }
@@ -422,9 +416,6 @@ namespace Microsoft.Office.Interop.Word
             Range.PutAnchor(table, true);
             return table;
         }
-
-        public IEnumerator<Table> GetEnumerator() { return story.Anchors<Table>().GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
     public class Table
@@ -582,9 +573,6 @@ namespace Microsoft.Office.Interop.Word
     {
         readonly Story story;
         internal Shapes(Story story) { this.story = story; }
-        public int Count { get { return story.Shapes.Count; } }
-        public Shape this[int Index] { get { return story.Shapes[Index - 1]; } }
-
         public Shape AddTextbox(MsoTextOrientation Orientation, float Left, float Top, float Width, float Height, object Anchor = null)
         {
             return Add(new Shape(story.Doc) { Kind = "textbox", TextOrientation = Orientation }, Left, Top, Width, Height);
@@ -625,7 +613,6 @@ namespace Microsoft.Office.Interop.Word
     public class FillFormat
     {
         public ColorFormat ForeColor { get; private set; } = new ColorFormat { RGB = 0xFFFFFF };
-        public MsoTriState Visible { get; set; } = MsoTriState.msoTrue;
     }
 
     public class ColorFormat
