@@ -91,6 +91,18 @@ namespace SheetDesign.Tests
         }
 
         [Fact]
+        public void AClosedDialogIsReleasedSoCollectingItIsSafe()
+        {
+            Host.NewDocument();
+            bool disposed = false;
+            Host.Click(Host.Ribbon.btnAddComposition, f => { f.Disposed += (s, e) => disposed = true; OK(f); });
+            Assert.True(disposed);
+            // Under Mono a form left to the finalizer throws on the finalizer thread and ends the process.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+
+        [Fact]
         public void ASubjectiveAreaWithoutANumberAsksForOne()
         {
             Document doc = Host.NewDocument();
