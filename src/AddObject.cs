@@ -59,7 +59,8 @@ namespace SheetDesign
             }
 
             Table table = Tools.addBoxTable(doc(), 1, 1);
-            // getTextSize measures in pixels at 96 per inch; the page is in points.
+            // The column's width less the box, in points; getTextSize measures in pixels at 96 per
+            // inch, hence the * 72 / 96 below.
             float available = doc().PageSetup.TextColumns.Width * 0.98f - table.LeftPadding - table.RightPadding;
             System.Drawing.Font font = new System.Drawing.Font(fontname, fontsize);
 

@@ -517,11 +517,8 @@ namespace Microsoft.Office.Interop.Word
             }
             foreach (Cell m in merged.Where(m => m.Story.Length > 1))
             {
-                int at = Story.Length - 1;
-                List<Ch> chars = m.Story.Chars.Take(m.Story.Length - 1).ToList();
-                if (Story.Length > 1) chars.Insert(0, Story.Chars.Last().Like('\r'));
-                if (Story.Length > 1) chars[0].Para = Story.Chars.Last().Para.Clone();
-                Story.Chars.InsertRange(at, chars);
+                if (Story.Length > 1) Story.Replace(Story.Length - 1, Story.Length - 1, "\r");
+                Story.Chars.InsertRange(Story.Length - 1, m.Story.Chars.Take(m.Story.Length - 1));
             }
         }
     }
