@@ -19,6 +19,7 @@ namespace SheetDesign
             this.button2 = new System.Windows.Forms.Button();
             this.button3 = new System.Windows.Forms.Button();
             this.button4 = new System.Windows.Forms.Button();
+            this.buttonGetMarkPointCode = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // button1
@@ -61,11 +62,22 @@ namespace SheetDesign
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Click += new System.EventHandler(this.button4_Click);
             // 
+            // buttonGetMarkPointCode
+            // 
+            this.buttonGetMarkPointCode.Location = new System.Drawing.Point(46, 280);
+            this.buttonGetMarkPointCode.Name = "buttonGetMarkPointCode";
+            this.buttonGetMarkPointCode.Size = new System.Drawing.Size(214, 170);
+            this.buttonGetMarkPointCode.TabIndex = 3;
+            this.buttonGetMarkPointCode.Text = "生成辅助定位码";
+            this.buttonGetMarkPointCode.UseVisualStyleBackColor = true;
+            this.buttonGetMarkPointCode.Click += new System.EventHandler(this.buttonGetMarkPointCode_Click);
+            // 
             // GetImage
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(14F, 28F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1238, 482);
+            this.Controls.Add(this.buttonGetMarkPointCode);
             this.Controls.Add(this.button4);
             this.Controls.Add(this.button3);
             this.Controls.Add(this.button2);
@@ -82,5 +94,6 @@ namespace SheetDesign
         private System.Windows.Forms.Button button2;
         private System.Windows.Forms.Button button3;
         private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.Button buttonGetMarkPointCode;
     }
 }

@@ -73,8 +73,10 @@ namespace SheetDesign.Tests
                 + "  ¶ [宋体 10.5] ……………………密……………………封……………………线……………………内……………………不……………………要……………………答……………………题……………………  {center}\n", Host.Dump);
         }
 
-        [Fact]
-        public void GetImageWritesOneStylesPictures()
+        /// <summary>
+        /// Clicks one button of the getImage dialog in a new working directory, where the pictures land.
+        /// </summary>
+        static string ClickGetImage(string name)
         {
             string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             Directory.CreateDirectory(dir);
@@ -82,12 +84,19 @@ namespace SheetDesign.Tests
             Environment.CurrentDirectory = dir;
             try
             {
-                Host.Click(Host.Ribbon.buttonGetImage, f => f.Find<Button>("button2").PerformClick());
+                Host.Click(Host.Ribbon.buttonGetImage, f => f.Find<Button>(name).PerformClick());
             }
             finally
             {
                 Environment.CurrentDirectory = before;
             }
+            return dir;
+        }
+
+        [Fact]
+        public void GetImageWritesOneStylesPictures()
+        {
+            string dir = ClickGetImage("button2");
             string[] files = Directory.GetFiles(dir).Select(Path.GetFileName).ToArray();
             Assert.Contains("H:\\c-sharp-img\\type2\\7.png", files);
             Assert.Contains("H:\\c-sharp-img\\type2\\m-7.png", files);
@@ -97,6 +106,17 @@ namespace SheetDesign.Tests
             using (var image = System.Drawing.Image.FromFile(Path.Combine(dir, "H:\\c-sharp-img\\type2\\e-错.png")))
             {
                 Assert.Equal(600, image.Width);
+            }
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void GetImageWritesTheMarkPointCodePicture()
+        {
+            string dir = ClickGetImage("buttonGetMarkPointCode");
+            using (var image = System.Drawing.Image.FromFile(Path.Combine(dir, "H:\\c-sharp-img\\output.png")))
+            {
+                Assert.Equal(new System.Drawing.Size(450, 340), image.Size);
             }
             Directory.Delete(dir, true);
         }
