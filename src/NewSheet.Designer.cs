@@ -276,6 +276,7 @@ namespace SheetDesign
             this.cboxSheetSize.Size = new System.Drawing.Size(375, 36);
             this.cboxSheetSize.TabIndex = 3;
             this.cboxSheetSize.TextChanged += new System.EventHandler(this.cboxSheetSize_TextChanged);
+            this.cboxSheetSize.SelectedIndexChanged += new System.EventHandler(this.cboxSheetSize_TextChanged);
             // 
             // label7
             // 

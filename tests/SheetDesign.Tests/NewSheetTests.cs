@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Word;
 using Xunit;
@@ -9,26 +8,30 @@ namespace SheetDesign.Tests
 {
     public class NewSheetTests
     {
-        static void Design(int size, bool barcode, Action<Form> more = null)
+        /// <summary>
+        /// Designs a sheet of the size at that index and returns the margins the dialog then showed.
+        /// </summary>
+        static decimal[] Design(int size, bool barcode, Action<Form> more = null)
         {
+            decimal[] shown = null;
             Host.NewDocument();
             Host.Click(Host.Ribbon.buttonNewSheet, f =>
             {
-                var sizes = f.Find<ComboBox>("cboxSheetSize");
-                sizes.SelectedIndex = size;
-                // Mono's drop-down list raises no TextChanged for a new selection, as Windows does.
-                typeof(Control).GetMethod("OnTextChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(sizes, new object[] { EventArgs.Empty });
+                f.Find<ComboBox>("cboxSheetSize").SelectedIndex = size;
+                shown = new[] { f.Find<NumericUpDown>("numericUpDownMarginVertical").Value, f.Find<NumericUpDown>("numericUpDownMarginHorizon").Value };
                 f.Find<TextBox>("txtSheetName").Text = "期中考试答题卡";
                 f.Find<RadioButton>(barcode ? "rbtnBarCode" : "rbtnMarkPoint").Checked = true;
                 if (more != null) more(f);
                 f.Find<Button>("btnOK").PerformClick();
             });
+            return shown;
         }
 
         [Fact]
         public void StartingADesignLaysOutThePageTheHeaderTableAndTheFooter()
         {
-            Design(2, false, f => f.Find<ComboBox>("cboxCodeLength").SelectedIndex = 7);
+            decimal[] margins = Design(2, false, f => f.Find<ComboBox>("cboxCodeLength").SelectedIndex = 7);
+            Assert.Equal(new[] { 1.5m, 1m }, margins);
             Document doc = Host.App.ActiveDocument;
             Assert.Equal(595.3f, doc.PageSetup.PageWidth, 1);
             Assert.Equal(841.9f, doc.PageSetup.PageHeight, 1);
@@ -53,10 +56,12 @@ namespace SheetDesign.Tests
         [Fact]
         public void ABarcodeSheetHasTheBarcodeBoxAndTheNotesBelowTheTable()
         {
-            Design(0, true);
+            decimal[] margins = Design(3, true);
+            Assert.Equal(new[] { 1.5m, 2m }, margins);
             Document doc = Host.App.ActiveDocument;
             Assert.Equal(2, doc.PageSetup.TextColumns.Count);
-            Assert.Equal(1190.6f, doc.PageSetup.PageWidth, 1);
+            Assert.Equal(1031.8f, doc.PageSetup.PageWidth, 1);
+            Assert.Equal(56.7f, doc.PageSetup.LeftMargin, 1);   // B4: 2 cm
             Assert.Equal(3, doc.Tables[1].Rows.Count);
             string dump = Host.Dump;
             Assert.Contains("DiagonalDown=DashLargeGap DiagonalUp=DashLargeGap\n          ¶ [宋体 20] 条码粘贴区  {center}", dump);
