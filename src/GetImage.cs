@@ -322,6 +322,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE.Save(savePath + "e-错.png");
+            gE.Dispose();
+            imageE.Dispose();
 
 
 
@@ -348,6 +350,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE2.Save(savePath + "e-对.png");
+            gE2.Dispose();
+            imageE2.Dispose();
 
             //横线
             // 加载已存在的图片
@@ -372,6 +376,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE3.Save(savePath + "e-横线.png");
+            gE3.Dispose();
+            imageE3.Dispose();
 
 
             //圆
@@ -398,6 +404,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE4.Save(savePath + "e-圆.png");
+            gE4.Dispose();
+            imageE4.Dispose();
 
 
             //实心圆
@@ -421,6 +429,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE5.Save(savePath + "e-圆-实心.png");
+            gE5.Dispose();
+            imageE5.Dispose();
 
 
 
@@ -753,6 +763,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE.Save(savePath + "e-错.png");
+            gE.Dispose();
+            imageE.Dispose();
 
 
 
@@ -777,6 +789,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE2.Save(savePath + "e-对.png");
+            gE2.Dispose();
+            imageE2.Dispose();
 
             //横线
             // 加载已存在的图片
@@ -799,6 +813,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE3.Save(savePath + "e-横线.png");
+            gE3.Dispose();
+            imageE3.Dispose();
 
             //圆
 
@@ -823,6 +839,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE4.Save(savePath + "e-圆.png");
+            gE4.Dispose();
+            imageE4.Dispose();
 
 
             //实心圆
@@ -844,6 +862,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE5.Save(savePath + "e-圆-实心.png");
+            gE5.Dispose();
+            imageE5.Dispose();
 
 
 
@@ -1184,6 +1204,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE.Save(savePath + "e-错.png");
+            gE.Dispose();
+            imageE.Dispose();
 
 
 
@@ -1207,6 +1229,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE2.Save(savePath + "e-对.png");
+            gE2.Dispose();
+            imageE2.Dispose();
 
             //横线
             // 加载已存在的图片
@@ -1229,6 +1253,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE3.Save(savePath + "e-横线.png");
+            gE3.Dispose();
+            imageE3.Dispose();
 
 
             //圆
@@ -1253,6 +1279,8 @@ namespace SheetDesign
 
             // 保存圖片
             imageE4.Save(savePath + "e-圆.png");
+            gE4.Dispose();
+            imageE4.Dispose();
 
 
             //实心圆
@@ -1274,6 +1302,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE5.Save(savePath + "e-圆-实心.png");
+            gE5.Dispose();
+            imageE5.Dispose();
 
 
 
@@ -1601,6 +1631,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE.Save(savePath + "e-错.png");
+            gE.Dispose();
+            imageE.Dispose();
 
 
 
@@ -1624,6 +1656,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE2.Save(savePath + "e-对.png");
+            gE2.Dispose();
+            imageE2.Dispose();
 
             //横线
             // 加载已存在的图片
@@ -1646,6 +1680,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE3.Save(savePath + "e-横线.png");
+            gE3.Dispose();
+            imageE3.Dispose();
 
             //圆
 
@@ -1669,6 +1705,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE4.Save(savePath + "e-圆.png");
+            gE4.Dispose();
+            imageE4.Dispose();
 
 
             //实心圆
@@ -1690,6 +1728,8 @@ namespace SheetDesign
 
             // 保存图片
             imageE5.Save(savePath + "e-圆-实心.png");
+            gE5.Dispose();
+            imageE5.Dispose();
 
 
 
@@ -1872,10 +1912,12 @@ namespace SheetDesign
             {
                 using (Graphics graphics = Graphics.FromImage(bmp))
                 {
-                    StringFormat format = new StringFormat();
-                    format.Alignment = StringAlignment.Near;
-                    format.LineAlignment = StringAlignment.Near;
-                    return graphics.MeasureString(text, font, int.MaxValue, format);
+                    using (StringFormat format = new StringFormat())
+                    {
+                        format.Alignment = StringAlignment.Near;
+                        format.LineAlignment = StringAlignment.Near;
+                        return graphics.MeasureString(text, font, int.MaxValue, format);
+                    }
                 }
             }
         }

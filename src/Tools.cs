@@ -20,8 +20,10 @@ namespace SheetDesign
             {
                 // The constructor throws when no installed family has this name, so any exception
                 // counts as not installed.
-                FontFamily font = new FontFamily(fontName);
-                return true;
+                using (FontFamily font = new FontFamily(fontName))
+                {
+                    return true;
+                }
             }
             catch (Exception)
             {
@@ -50,12 +52,14 @@ namespace SheetDesign
             {
                 using (Graphics graphics = Graphics.FromImage(bitmap))
                 {
-                    StringFormat stringFormat = new StringFormat();
-                    stringFormat.Alignment = StringAlignment.Near;
-                    stringFormat.LineAlignment = StringAlignment.Near;
-                    // A layout width of int.MaxValue keeps the text from wrapping, so the size is
-                    // that of a single line, in the Graphics page units.
-                    return graphics.MeasureString(text, font, int.MaxValue, stringFormat);
+                    using (StringFormat stringFormat = new StringFormat())
+                    {
+                        stringFormat.Alignment = StringAlignment.Near;
+                        stringFormat.LineAlignment = StringAlignment.Near;
+                        // A layout width of int.MaxValue keeps the text from wrapping, so the size is
+                        // that of a single line, in the Graphics page units.
+                        return graphics.MeasureString(text, font, int.MaxValue, stringFormat);
+                    }
                 }
             }
         }
