@@ -168,7 +168,7 @@ namespace SheetDesign
             // 
             this.btnAboutSheetDesign.Label = "关于软件";
             this.btnAboutSheetDesign.Name = "btnAboutSheetDesign";
-            this.btnAboutSheetDesign.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnAboutSheetDesign_Click_1);
+            this.btnAboutSheetDesign.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnAboutSheetDesign_Click);
             // 
             // buttonTest
             // 

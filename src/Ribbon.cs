@@ -19,7 +19,7 @@ namespace SheetDesign
 
         private void Ribbon1_Load(object sender, RibbonUIEventArgs e) {} // Ribbon加载事件
 
-        private void btnAboutSheetDesign_Click_1(object sender, RibbonControlEventArgs e) // 关于按钮点击事件
+        private void btnAboutSheetDesign_Click(object sender, RibbonControlEventArgs e) // 关于按钮点击事件
         {
             About Frm = new About();
             Frm.ShowDialog();               //显示关于窗口的对话框
@@ -52,10 +52,10 @@ namespace SheetDesign
 
             foreach (Section docSection in doc().Application.ActiveDocument.Sections) // 清空页眉页脚
             {
-                Range headerRange = docSection.Footers[WdHeaderFooterIndex.wdHeaderFooterPrimary].Range;
-                headerRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
-                headerRange.Font.Size = 9;
-                headerRange.Text = "";
+                Range footerRange = docSection.Footers[WdHeaderFooterIndex.wdHeaderFooterPrimary].Range;
+                footerRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
+                footerRange.Font.Size = 9;
+                footerRange.Text = "";
 
                 // These seek-view clears act on the header and footer of the page holding the
                 // selection, not on docSection.
@@ -116,10 +116,10 @@ namespace SheetDesign
 
             para.Range.Text = "\n";
 
-            Tables newTbl = doc().Tables;
+            Tables tables = doc().Tables;
             Range range = para.Range;
 
-            Table table = newTbl.Add(range, 1, 1, System.Type.Missing, System.Type.Missing);
+            Table table = tables.Add(range, 1, 1, System.Type.Missing, System.Type.Missing);
 
             table.PreferredWidthType = WdPreferredWidthType.wdPreferredWidthPercent;
             // With the percent width type, 98 means 98 % of the available width, not 98 points.
@@ -134,16 +134,14 @@ namespace SheetDesign
 
             table.Cell(1, 1).Range.Cells.VerticalAlignment = WdCellVerticalAlignment.wdCellAlignVerticalCenter;
             table.Cell(1, 1).Borders[WdBorderType.wdBorderDiagonalDown].LineStyle = WdLineStyle.wdLineStyleSingle;
-            table.Cell(1, 1).Borders[WdBorderType.wdBorderDiagonalDown].LineStyle = WdLineStyle.wdLineStyleSingle;
-            table.Cell(1, 1).Borders[WdBorderType.wdBorderDiagonalUp].LineStyle = WdLineStyle.wdLineStyleSingle;
             table.Cell(1, 1).Borders[WdBorderType.wdBorderDiagonalUp].LineStyle = WdLineStyle.wdLineStyleSingle;
 
             table.Cell(1, 1).Range.ParagraphFormat.LineSpacingRule = WdLineSpacing.wdLineSpaceSingle;
 
-            Selection wordApp = (Globals.ThisAddIn.Application.ActiveDocument.ActiveWindow.ActivePane.Selection);
+            Selection selection = (Globals.ThisAddIn.Application.ActiveDocument.ActiveWindow.ActivePane.Selection);
             // Moving to the end of the story puts the insertion point after the table, so the next
             // block is added below it.
-            object unit = WdUnits.wdStory; object extend = Type.Missing; wordApp.EndKey(ref unit, ref extend);
+            object unit = WdUnits.wdStory; object extend = Type.Missing; selection.EndKey(ref unit, ref extend);
         }
 
         private void btnAddOptionalItem_Click(object sender, RibbonControlEventArgs e) // 添加选做题区按钮点击事件
