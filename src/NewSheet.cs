@@ -70,7 +70,6 @@ namespace SheetDesign
             float marginLRvalue = float.Parse(numericUpDownMarginHorizon.Text);
             foreach (Word.Section section in doc().Sections)
             {
-                Word.Range headerRange = section.Footers[Word.WdHeaderFooterIndex.wdHeaderFooterPrimary].Range;
                 doc().Application.ActiveDocument.ActiveWindow.ActivePane.View.SeekView = Word.WdSeekView.wdSeekCurrentPageHeader;
                 doc().ActiveWindow.ActivePane.Selection.WholeStory();
                 doc().ActiveWindow.ActivePane.Selection.Borders[Word.WdBorderType.wdBorderTop].LineStyle
@@ -93,7 +92,7 @@ namespace SheetDesign
                 columns = 2;
                 doc().PageSetup.PageWidth = doc().Application.CentimetersToPoints(pageWidth);
                 doc().PageSetup.PageHeight = doc().Application.CentimetersToPoints(pageHeight);
-                doc().PageSetup.TextColumns.SetCount(2);
+                doc().PageSetup.TextColumns.SetCount(columns);
                 doc().PageSetup.TopMargin = doc().Application.CentimetersToPoints(tmarginvalue);
                 doc().PageSetup.BottomMargin = doc().Application.CentimetersToPoints(tmarginvalue);
                 doc().PageSetup.LeftMargin = doc().Application.CentimetersToPoints(marginLRvalue);
@@ -106,7 +105,7 @@ namespace SheetDesign
                 columns = 3;
                 doc().PageSetup.PageWidth = doc().Application.CentimetersToPoints(pageWidth);
                 doc().PageSetup.PageHeight = doc().Application.CentimetersToPoints(pageHeight);
-                doc().PageSetup.TextColumns.SetCount(3);
+                doc().PageSetup.TextColumns.SetCount(columns);
                 doc().PageSetup.TopMargin = doc().Application.CentimetersToPoints(tmarginvalue);
                 doc().PageSetup.BottomMargin = doc().Application.CentimetersToPoints(tmarginvalue);
                 doc().PageSetup.LeftMargin = doc().Application.CentimetersToPoints(marginLRvalue);
@@ -119,7 +118,7 @@ namespace SheetDesign
                 columns = 1;
                 doc().PageSetup.PageWidth = doc().Application.CentimetersToPoints(pageWidth);
                 doc().PageSetup.PageHeight = doc().Application.CentimetersToPoints(pageHeight);
-                doc().PageSetup.TextColumns.SetCount(1);
+                doc().PageSetup.TextColumns.SetCount(columns);
                 doc().PageSetup.TopMargin = doc().Application.CentimetersToPoints(tmarginvalue);
                 doc().PageSetup.BottomMargin = doc().Application.CentimetersToPoints(tmarginvalue);
                 doc().PageSetup.LeftMargin = doc().Application.CentimetersToPoints(marginLRvalue);
@@ -245,18 +244,18 @@ namespace SheetDesign
             // after it takes the selected font.
             tr1.Start = tr1.Start + 5;
             tr1.Font.Name = fontvalue;
-            tr1.Font.Size = (float)basefontsize;
+            tr1.Font.Size = basefontsize;
             Word.Paragraph tp2 = mapteble.Cell(2, 1).Range.Paragraphs.Add();
             tp2.Range.Text = "错误填涂：[],./";
             Word.Range tr2 = tp2.Range.Duplicate;
             // Same five-character offset, here past "错误填涂：".
             tr2.Start = tr2.Start + 5;
             tr2.Font.Name = fontvalue;
-            tr2.Font.Size = (float)basefontsize;
+            tr2.Font.Size = basefontsize;
             Word.Range tr3 = mapteble.Cell(3, 1).Range.Duplicate;
             tr3.Start = tr3.Start + 7;
             tr3.Font.Name = fontvalue;
-            tr3.Font.Size = (float)basefontsize;
+            tr3.Font.Size = basefontsize;
             mapteble.Cell(3, 1).Range.ParagraphFormat.LineSpacingRule = Word.WdLineSpacing.wdLineSpaceExactly;
             mapteble.Cell(3, 1).Range.ParagraphFormat.LineSpacing = 18.0F;
             mapteble.Cell(3, 1).Range.Font.Name = basefontname;
@@ -399,7 +398,7 @@ namespace SheetDesign
             Word.HeaderFooter headerFooter = doc.Sections[1].Footers[Word.WdHeaderFooterIndex.wdHeaderFooterPrimary];
             headerFooter.Range.Delete();
 
-            Word.Range headerRange = headerFooter.Range;
+            Word.Range footerRange = headerFooter.Range;
             Word.Paragraph paragraph = headerFooter.Range.Paragraphs.Add();
             paragraph.Range.Font.Size = 10;
             paragraph.Range.Text = "请在每题规定的答题区域内作答，超出黑色矩形限定区域的作答无效。";
@@ -421,12 +420,12 @@ namespace SheetDesign
                                 "NUMPAGES  \\* Arabic ", true);
             paragraph.Range.Collapse(Word.WdCollapseDirection.wdCollapseEnd);
             paragraph.Range.InsertAfter(" 页");
-            // headerRange was taken from the footer before the paragraphs were added. Centering
+            // footerRange was taken from the footer before the paragraphs were added. Centering
             // and zero spacing are applied through it to the footer text.
-            headerRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
-            headerRange.Paragraphs.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
-            headerRange.ParagraphFormat.SpaceAfter = (float)0;
-            headerRange.ParagraphFormat.SpaceBefore = (float)0;
+            footerRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
+            footerRange.Paragraphs.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
+            footerRange.ParagraphFormat.SpaceAfter = 0;
+            footerRange.ParagraphFormat.SpaceBefore = 0;
         }
 
         private void cboxSheetSize_TextChanged(object sender, EventArgs e)
@@ -436,12 +435,12 @@ namespace SheetDesign
             if (value.Contains("A4") || value.Contains("16开"))
             {
                 numericUpDownMarginVertical.Value = (decimal)1.5;
-                numericUpDownMarginHorizon.Value = (decimal)1;
+                numericUpDownMarginHorizon.Value = 1;
             }
             else if (value.Contains("A3") || value.Contains("B4"))
             {
                 numericUpDownMarginVertical.Value = (decimal)1.5;
-                numericUpDownMarginHorizon.Value = (decimal)2;
+                numericUpDownMarginHorizon.Value = 2;
             }
         }
     }
