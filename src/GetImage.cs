@@ -53,9 +53,9 @@ namespace SheetDesign
 
             //自动计算每个参数
             width = (gewidth + paddingBox) * NumberCount;
-            // Width is (35 + 10) * 10 = 450 and height is 40 + (20 + 10) * 10 = 340. The literal
-            // 10 is the row count and must match the j loop, which always draws digits 0 to 9.
-            height = offsetY + (geHeight + border) * 10;
+            // Width is (35 + 10) * 10 = 450 and height is 40 + (20 + 10) * 10 = 340. rows must
+            // match the j loop, which always draws digits 0 to 9.
+            height = offsetY + (geHeight + border) * rows;
 
             // 创建图片对象
             Bitmap bmp = new Bitmap(width, height);
@@ -69,9 +69,6 @@ namespace SheetDesign
             Color textColor = Color.Black;
 
             PointF point = new Point(0, 0);
-
-            //小数字
-            Font font3 = new Font("Arial", (int)geHeight - 4);
 
 
             for (int i = 0; i < NumberCount; i++)
