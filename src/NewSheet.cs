@@ -223,21 +223,21 @@ namespace SheetDesign
             }
             // Column 1 holds the name line and the sample marks. Column 2 holds the candidate
             // number area and is later merged across all rows.
-            Word.Table mapteble = doc().Tables.Add(insRang, rows, 2);
-            mapteble.PreferredWidthType = Word.WdPreferredWidthType.wdPreferredWidthPercent;
-            mapteble.PreferredWidth = 98;
-            mapteble.Cell(1, 1).Range.ParagraphFormat.LineSpacingRule = Word.WdLineSpacing.wdLineSpaceExactly;
-            mapteble.Cell(1, 1).Range.ParagraphFormat.LineSpacing = 24.0F;
-            mapteble.Cell(1, 1).Range.ParagraphFormat.SpaceAfter = 0.0F;
-            mapteble.Cell(1, 1).Range.ParagraphFormat.SpaceBefore = 8.0F;
-            mapteble.Cell(1, 1).Range.Font.Name = basefontname;
-            mapteble.Cell(1, 1).Range.Font.Size = basefontsize;
-            mapteble.Cell(1, 1).Range.Text = "班级 __________ 姓名 __________";
-            mapteble.Cell(2, 1).Range.ParagraphFormat.LineSpacingRule = Word.WdLineSpacing.wdLineSpaceExactly;
-            mapteble.Cell(2, 1).Range.ParagraphFormat.LineSpacing = 18.0F;
-            mapteble.Cell(2, 1).Range.Font.Name = basefontname;
-            mapteble.Cell(2, 1).Range.Font.Size = basefontsize;
-            Word.Paragraph tp1 = mapteble.Cell(2, 1).Range.Paragraphs.First;
+            Word.Table mapTable = doc().Tables.Add(insRang, rows, 2);
+            mapTable.PreferredWidthType = Word.WdPreferredWidthType.wdPreferredWidthPercent;
+            mapTable.PreferredWidth = 98;
+            mapTable.Cell(1, 1).Range.ParagraphFormat.LineSpacingRule = Word.WdLineSpacing.wdLineSpaceExactly;
+            mapTable.Cell(1, 1).Range.ParagraphFormat.LineSpacing = 24.0F;
+            mapTable.Cell(1, 1).Range.ParagraphFormat.SpaceAfter = 0.0F;
+            mapTable.Cell(1, 1).Range.ParagraphFormat.SpaceBefore = 8.0F;
+            mapTable.Cell(1, 1).Range.Font.Name = basefontname;
+            mapTable.Cell(1, 1).Range.Font.Size = basefontsize;
+            mapTable.Cell(1, 1).Range.Text = "班级 __________ 姓名 __________";
+            mapTable.Cell(2, 1).Range.ParagraphFormat.LineSpacingRule = Word.WdLineSpacing.wdLineSpaceExactly;
+            mapTable.Cell(2, 1).Range.ParagraphFormat.LineSpacing = 18.0F;
+            mapTable.Cell(2, 1).Range.Font.Name = basefontname;
+            mapTable.Cell(2, 1).Range.Font.Size = basefontsize;
+            Word.Paragraph tp1 = mapTable.Cell(2, 1).Range.Paragraphs.First;
             tp1.Range.Text = "正确填涂：-";
             Word.Range tr1 = tp1.Range.Duplicate;
             // Skipping five characters passes over the label "正确填涂：", so only the sample mark
@@ -245,30 +245,30 @@ namespace SheetDesign
             tr1.Start = tr1.Start + 5;
             tr1.Font.Name = fontvalue;
             tr1.Font.Size = basefontsize;
-            Word.Paragraph tp2 = mapteble.Cell(2, 1).Range.Paragraphs.Add();
+            Word.Paragraph tp2 = mapTable.Cell(2, 1).Range.Paragraphs.Add();
             tp2.Range.Text = "错误填涂：[],./";
             Word.Range tr2 = tp2.Range.Duplicate;
             // Same five-character offset, here past "错误填涂：".
             tr2.Start = tr2.Start + 5;
             tr2.Font.Name = fontvalue;
             tr2.Font.Size = basefontsize;
-            Word.Range tr3 = mapteble.Cell(3, 1).Range.Duplicate;
+            Word.Range tr3 = mapTable.Cell(3, 1).Range.Duplicate;
             tr3.Start = tr3.Start + 7;
             tr3.Font.Name = fontvalue;
             tr3.Font.Size = basefontsize;
-            mapteble.Cell(3, 1).Range.ParagraphFormat.LineSpacingRule = Word.WdLineSpacing.wdLineSpaceExactly;
-            mapteble.Cell(3, 1).Range.ParagraphFormat.LineSpacing = 18.0F;
-            mapteble.Cell(3, 1).Range.Font.Name = basefontname;
-            mapteble.Cell(3, 1).Range.Font.Size = basefontsize;
-            mapteble.Cell(3, 1).Range.Text = "缺考标记：=";
-            Word.Range tr4 = mapteble.Cell(3, 1).Range.Duplicate;
+            mapTable.Cell(3, 1).Range.ParagraphFormat.LineSpacingRule = Word.WdLineSpacing.wdLineSpaceExactly;
+            mapTable.Cell(3, 1).Range.ParagraphFormat.LineSpacing = 18.0F;
+            mapTable.Cell(3, 1).Range.Font.Name = basefontname;
+            mapTable.Cell(3, 1).Range.Font.Size = basefontsize;
+            mapTable.Cell(3, 1).Range.Text = "缺考标记：=";
+            Word.Range tr4 = mapTable.Cell(3, 1).Range.Duplicate;
             // Offset five past "缺考标记：". This sample is 14 pt, larger than the 11 pt body text.
             tr4.Start = tr4.Start + 5;
             tr4.Font.Name = fontvalue;
             tr4.Font.Size = 14f;
             if (!barcode && columns != 3)
             {
-                Word.Paragraph pg1 = mapteble.Cell(4, 1).Range.Paragraphs.First;
+                Word.Paragraph pg1 = mapTable.Cell(4, 1).Range.Paragraphs.First;
                 pg1.Format.SpaceBefore = 0F;
                 pg1.Format.SpaceAfter = 0F;
                 pg1.Range.Font.Name = basefontname;
@@ -278,11 +278,11 @@ namespace SheetDesign
 
             if (!barcode)
             {
-                mapteble.Cell(1, 2).Range.Paragraphs.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
+                mapTable.Cell(1, 2).Range.Paragraphs.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
                 // The nested table has one column per digit. Its first row is a merged heading and
                 // its second row is fixed at 0.6 cm. Its third row holds the marks drawn in the
                 // selected font.
-                Word.Table tb = doc().Tables.Add(mapteble.Cell(1, 2).Range, 1, length);
+                Word.Table tb = doc().Tables.Add(mapTable.Cell(1, 2).Range, 1, length);
                 tb.Rows.Alignment = Word.WdRowAlignment.wdAlignRowCenter;
                 tb.Rows.Add();
                 tb.Rows.Add();
@@ -305,7 +305,7 @@ namespace SheetDesign
 
                 // The right column is merged only after the nested table is built, so the number
                 // area spans every row of the outer table.
-                mapteble.Cell(1, 2).Merge(mapteble.Cell(rows, 2));
+                mapTable.Cell(1, 2).Merge(mapTable.Cell(rows, 2));
                 tb.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
                 tb.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
                 // The heading row loses its left, right and top borders, so only the digit grid is
@@ -323,7 +323,7 @@ namespace SheetDesign
             {
                 // The barcode area is a dashed box 6 cm wide and exactly 3 cm tall, crossed by
                 // both diagonals.
-                Word.Table tb = doc().Tables.Add(mapteble.Cell(1, 2).Range, 1, 1);
+                Word.Table tb = doc().Tables.Add(mapTable.Cell(1, 2).Range, 1, 1);
                 tb.PreferredWidthType = Word.WdPreferredWidthType.wdPreferredWidthPoints;
                 tb.PreferredWidth = doc().Application.CentimetersToPoints(6.0f);
                 tb.Rows.HeightRule = Word.WdRowHeightRule.wdRowHeightExactly;
@@ -337,32 +337,32 @@ namespace SheetDesign
                 tb.Cell(1, 1).Borders[Word.WdBorderType.wdBorderDiagonalDown].LineStyle = Word.WdLineStyle.wdLineStyleDashLargeGap;
                 tb.Cell(1, 1).Borders[Word.WdBorderType.wdBorderDiagonalUp].LineStyle = Word.WdLineStyle.wdLineStyleDashLargeGap;
                 tb.Cell(1, 1).Range.ParagraphFormat.LineSpacingRule = Word.WdLineSpacing.wdLineSpaceSingle;
-                mapteble.Cell(1, 2).Merge(mapteble.Cell(rows, 2));
+                mapTable.Cell(1, 2).Merge(mapTable.Cell(rows, 2));
                 tb.Rows.Alignment = Word.WdRowAlignment.wdAlignRowCenter;
-                mapteble.Cell(1, 2).Range.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+                mapTable.Cell(1, 2).Range.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
             }
-            mapteble.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
-            mapteble.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
+            mapTable.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
+            mapTable.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
 
             // The 98 percent width is set again after autofit, so the table ends at that width.
-            mapteble.AutoFitBehavior(Word.WdAutoFitBehavior.wdAutoFitContent);
-            mapteble.PreferredWidthType = Word.WdPreferredWidthType.wdPreferredWidthPercent;
-            mapteble.PreferredWidth = 98;
+            mapTable.AutoFitBehavior(Word.WdAutoFitBehavior.wdAutoFitContent);
+            mapTable.PreferredWidthType = Word.WdPreferredWidthType.wdPreferredWidthPercent;
+            mapTable.PreferredWidth = 98;
             if (barcode || columns == 3)
             {
                 // The notes go into the last body paragraph at 9 pt. The trailing paragraph keeps
                 // later text from taking this format.
                 doc().ActiveWindow.ActivePane.Selection.EndKey(Word.WdUnits.wdStory);
-                Word.Paragraph hanginrange = doc().Content.Paragraphs.Last;
-                hanginrange.Format.SpaceAfter = 0;
-                hanginrange.Format.SpaceBefore = 0;
-                hanginrange.LineSpacingRule = Word.WdLineSpacing.wdLineSpaceSingle;
-                hanginrange.Range.Font.Name = basefontname;
-                hanginrange.Range.Font.Size = 9F;
-                hanginrange.Range.Text = footertxt;
-                hanginrange.Format.SpaceBefore = 0F;
-                hanginrange.Format.SpaceAfter = 0;
-                hanginrange.Range.InsertParagraphAfter();
+                Word.Paragraph notesParagraph = doc().Content.Paragraphs.Last;
+                notesParagraph.Format.SpaceAfter = 0;
+                notesParagraph.Format.SpaceBefore = 0;
+                notesParagraph.LineSpacingRule = Word.WdLineSpacing.wdLineSpaceSingle;
+                notesParagraph.Range.Font.Name = basefontname;
+                notesParagraph.Range.Font.Size = 9F;
+                notesParagraph.Range.Text = footertxt;
+                notesParagraph.Format.SpaceBefore = 0F;
+                notesParagraph.Format.SpaceAfter = 0;
+                notesParagraph.Range.InsertParagraphAfter();
             }
             doc().ActiveWindow.ActivePane.Selection.EndKey(Word.WdUnits.wdStory);
             // The form closes before AddFooter runs, and AddFooter reads only its document
