@@ -32,21 +32,12 @@ namespace SheetDesign
             // size handler has already run.
             numericUpDownMarginVertical.Value = (decimal)2.0;
             numericUpDownMarginHorizon.Value = (decimal)2.0;
-            List<string> fontsinstalled = Tools.getFontsInstalled();
             // The selected font draws the sample marks and the digit grid, so the dialog cannot go
-            // on without one. The return stops the list from being filled on a closed form.
-            if (fontsinstalled.Count < 1)
+            // on without one.
+            if (!Tools.fillFontsInstalled(comboBoxFont))
             {
-                MessageBox.Show("请至少安装一个dajuan_font字体文件。");
                 this.Close();
-                return;
             }
-            comboBoxFont.Items.Clear();
-            foreach (string str in fontsinstalled)
-            {
-                comboBoxFont.Items.Add(str);
-            }
-            comboBoxFont.SelectedIndex = 0;
         }
 
         private void btnOK_Click(object sender, EventArgs e)

@@ -26,27 +26,12 @@ namespace SheetDesign
 
         private void PrintSymbols_Load(object sender, EventArgs e)
         {
-            // Only the dajuan fonts found on this machine are offered; the list is empty, not
-            // null, when none are found.
-            List<string> fontsInstalled = Tools.getFontsInstalled();
-            if (fontsInstalled.Count < 1)
+            // Only the dajuan fonts found on this machine are offered. The combo box is a
+            // drop-down list, so after this its text is always one of the installed font names.
+            if (!Tools.fillFontsInstalled(comboBoxFont))
             {
-                MessageBox.Show("请至少安装一个dajuan_font字体文件。");
-                // Return so the combo box is not filled for a form that is already closing.
                 this.Close();
-                return;
             }
-            comboBoxFont.Items.Clear();
-            foreach(string fontname in fontsInstalled)
-            {
-                comboBoxFont.Items.Add(fontname);
-            }
-            // The combo box is a drop-down list, so after this its text is always one of the
-            // installed font names.
-            comboBoxFont.SelectedIndex = 0;
-
-
-
         }
 
         private void buttonOK_Click(object sender, EventArgs e)
