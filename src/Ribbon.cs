@@ -111,21 +111,7 @@ namespace SheetDesign
         /// </summary>
         private void btnAddProhibit_Click(object sender, RibbonControlEventArgs e) // 添加禁止区按钮点击事件
         {
-            Paragraphs paras = doc().Content.Paragraphs;
-            Paragraph para = paras.Add();
-
-            para.Range.Text = "\n";
-
-            Tables tables = doc().Tables;
-            Range range = para.Range;
-
-            Table table = tables.Add(range, 1, 1, System.Type.Missing, System.Type.Missing);
-
-            table.PreferredWidthType = WdPreferredWidthType.wdPreferredWidthPercent;
-            // With the percent width type, 98 means 98 % of the available width, not 98 points.
-            table.PreferredWidth = 98;
-
-            table.Borders.OutsideLineStyle = WdLineStyle.wdLineStyleSingle;
+            Table table = Tools.addBoxTable(doc(), 1, 1);
             table.Borders.InsideLineStyle = WdLineStyle.wdLineStyleSingle;
 
             table.Cell(1, 1).Range.Font.Size = 30;

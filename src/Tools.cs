@@ -89,6 +89,7 @@ namespace SheetDesign
             para.Range.Text = "\n";
             Table table = doc.Tables.Add(para.Range, rows, columns);
             table.PreferredWidthType = WdPreferredWidthType.wdPreferredWidthPercent;
+            // With the percent width type, 98 means 98 % of the available width, not 98 points.
             table.PreferredWidth = 98;
             table.Borders.OutsideLineStyle = WdLineStyle.wdLineStyleSingle;
             return table;
