@@ -1898,25 +1898,14 @@ namespace SheetDesign
 
 
         /// <summary>
-        /// Measures text on a throwaway 1 x 1 bitmap, because MeasureString needs a Graphics. The
-        /// int.MaxValue width keeps the text on one line. The returned box includes the padding
+        /// Measures text through Tools.getTextSize, on a throwaway 1 x 1 bitmap, because
+        /// MeasureString needs a Graphics. The int.MaxValue width keeps the text on one line. The returned box includes the padding
         /// GDI+ adds around glyphs, so it is larger than the ink. Callers centre on this box and
         /// then apply their own fixed vertical offset.
         /// </summary>
         public SizeF getTextSize(string text, Font font)
         {
-            using (Bitmap bmp = new Bitmap(1, 1))
-            {
-                using (Graphics graphics = Graphics.FromImage(bmp))
-                {
-                    using (StringFormat format = new StringFormat())
-                    {
-                        format.Alignment = StringAlignment.Near;
-                        format.LineAlignment = StringAlignment.Near;
-                        return graphics.MeasureString(text, font, int.MaxValue, format);
-                    }
-                }
-            }
+            return Tools.getTextSize(text, font);
         }
     }
 }
